@@ -1,4 +1,3 @@
-using PhotoSun_13.Properties;
 namespace PhotoSun_13.Forms
 {
     partial class Form_SlideExplotioncs
@@ -36,9 +35,9 @@ namespace PhotoSun_13.Forms
             this.axWindowsMediaPlayer1 = new AxWMPLib.AxWindowsMediaPlayer();
             this.timer3 = new System.Windows.Forms.Timer(this.components);
             this.pictureBox1 = new System.Windows.Forms.Panel();
-            this.toolBarButton3 = new PhotoSun_13.Forms.ToolBarButton();
-            this.toolBarButton2 = new PhotoSun_13.Forms.ToolBarButton();
-            this.toolBarButton1 = new PhotoSun_13.Forms.ToolBarButton();
+            this.toolBarButton3 = new PhotoSun_13.ToolBarButton();
+            this.toolBarButton2 = new PhotoSun_13.ToolBarButton();
+            this.toolBarButton1 = new PhotoSun_13.ToolBarButton();
             this.timer4 = new System.Windows.Forms.Timer(this.components);
             ((System.ComponentModel.ISupportInitialize)(this.axWindowsMediaPlayer1)).BeginInit();
             this.pictureBox1.SuspendLayout();
@@ -177,9 +176,9 @@ namespace PhotoSun_13.Forms
         private AxWMPLib.AxWindowsMediaPlayer axWindowsMediaPlayer1;
         private System.Windows.Forms.Timer timer3;
         private System.Windows.Forms.Panel pictureBox1;
-        private PhotoSun_13.Forms.ToolBarButton toolBarButton3;
-        private PhotoSun_13.Forms.ToolBarButton toolBarButton2;
-        private PhotoSun_13.Forms.ToolBarButton toolBarButton1;
+        private PhotoSun_13.ToolBarButton toolBarButton3;
+        private PhotoSun_13.ToolBarButton toolBarButton2;
+        private PhotoSun_13.ToolBarButton toolBarButton1;
         private System.Windows.Forms.Timer timer4;
     }
 }
