@@ -30,6 +30,7 @@ namespace PhotoSun_13
         {
             this.panel1 = new System.Windows.Forms.Panel();
             this.toolBarButton1 = new PhotoSun_13.ToolBarButton();
+            this.toolBarButton2 = new PhotoSun_13.ToolBarButton();
             this.panel2 = new System.Windows.Forms.Panel();
             this.histogramBitmap1 = new PhotoSun_13.HistogramBitmap();
             this.thumbnailFlowLayoutPanel1 = new PhotoSun_13.ThumbnailFlowLayoutPanel();
@@ -40,6 +41,7 @@ namespace PhotoSun_13
             // panel1
             // 
             this.panel1.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(45)))), ((int)(((byte)(45)))), ((int)(((byte)(48)))));
+            this.panel1.Controls.Add(this.toolBarButton2);
             this.panel1.Controls.Add(this.toolBarButton1);
             this.panel1.Dock = System.Windows.Forms.DockStyle.Top;
             this.panel1.Location = new System.Drawing.Point(0, 0);
@@ -59,6 +61,20 @@ namespace PhotoSun_13
             this.toolBarButton1.TextS = "Slide show";
             this.toolBarButton1.UseCompatibleTextRendering = true;
             this.toolBarButton1.MouseClick += new System.Windows.Forms.MouseEventHandler(this.toolBarButton1_MouseClick);
+            // 
+            // toolBarButton2
+            // 
+            this.toolBarButton2.BackColor = System.Drawing.Color.Transparent;
+            this.toolBarButton2.Enabled = false;
+            this.toolBarButton2.ForeColor = System.Drawing.Color.Gray;
+            this.toolBarButton2.Location = new System.Drawing.Point(79, 3);
+            this.toolBarButton2.Name = "toolBarButton2";
+            this.toolBarButton2.Selecto = false;
+            this.toolBarButton2.Size = new System.Drawing.Size(61, 58);
+            this.toolBarButton2.TabIndex = 1;
+            this.toolBarButton2.TextS = "E-mail";
+            this.toolBarButton2.UseCompatibleTextRendering = true;
+            this.toolBarButton2.MouseClick += new System.Windows.Forms.MouseEventHandler(this.toolBarButton2_MouseClick);
             // 
             // panel2
             // 
@@ -107,6 +123,7 @@ namespace PhotoSun_13
 
         private System.Windows.Forms.Panel panel1;
         private PhotoSun_13.ToolBarButton toolBarButton1;
+        private PhotoSun_13.ToolBarButton toolBarButton2;
         private System.Windows.Forms.Panel panel2;
         private PhotoSun_13.HistogramBitmap histogramBitmap1;
         private PhotoSun_13.ThumbnailFlowLayoutPanel thumbnailFlowLayoutPanel1;

@@ -9,7 +9,7 @@ namespace PhotoSun_13
 {
     /// <summary>
     /// Main window: the folder's photos as thumbnails, the selected photo's histogram, and the
-    /// toolbar that opens the slide show.
+    /// toolbar that opens the slide show and the mail window.
     /// </summary>
     public partial class Form1 : Form
     {
@@ -31,6 +31,7 @@ namespace PhotoSun_13
                     listB.Add(bmp);
                     PictureBox thumb = new PictureBox();
                     thumb.Image = bmp;
+                    thumb.Tag = file;
                     thumb.Size = new Size(128, 96);
                     thumb.Padding = new Padding(3);
                     thumb.SizeMode = PictureBoxSizeMode.Zoom;
@@ -48,11 +49,17 @@ namespace PhotoSun_13
             selected = (PictureBox)sender;
             selected.BackColor = Color.DodgerBlue;
             histogramBitmap1.HistogramImage = (Bitmap)selected.Image;
+            toolBarButton2.Enabled = true;
         }
 
         private void toolBarButton1_MouseClick(object sender, MouseEventArgs e)
         {
             new Form_SlideSel(listB).Show();
+        }
+
+        private void toolBarButton2_MouseClick(object sender, MouseEventArgs e)
+        {
+            new Form_Email((string)selected.Tag).Show();
         }
     }
 }

@@ -46,6 +46,8 @@ namespace PhotoSun_13
 
                 MailMessage m = new MailMessage();
                 m.AlternateViews.Add(altv);
+                // An empty Body keeps the message multipart, so the linked picture travels with it.
+                m.Body = "";
                 m.From = new MailAddress(From); 
                 // There is exactly one recipient. An address MailAddress cannot parse throws, and
                 // the error ends up in the message box below.
