@@ -1,6 +1,5 @@
 using System.Drawing;
 using System.IO;
-using System.Windows.Forms;
 using Xunit;
 
 namespace PhotoSun_13.Tests
