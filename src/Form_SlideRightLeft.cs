@@ -82,11 +82,11 @@ namespace PhotoSun_13
             }
             else
             {
-                // The interval is derived from the music file's size in bytes, not its play time,
-                // divided by three times the square of the photo count. A 4,800,000-byte file with
-                // 10 photos gives 4,800,000 / 300 = 16,000 ms. An empty photo list throws
-                // DivideByZeroException, and a result of 0 throws when assigned to Interval.
-                timer2.Interval = (int)fi.Length / (frm1.listB.Count * frm1.listB.Count * 3);
+                // The interval is derived from the music file's size in bytes at 16 bytes per ms,
+                // shared among the photos. A 4,800,000-byte file with 10 photos gives 4,800,000 /
+                // 160 = 30,000 ms. An empty photo list throws DivideByZeroException, and a result
+                // of 0 throws when assigned to Interval.
+                timer2.Interval = (int)fi.Length / (frm1.listB.Count * 16);
             }
 
             //Options for Full screen and normal screen show
@@ -249,9 +249,12 @@ namespace PhotoSun_13
                     else
                     {
                         Close();
+                        return;
                     }
                 }
 
+                // The copy shown so far is disposed; the first photo is the list's own bitmap.
+                if (bmp != frm1.listB[0]) bmp.Dispose();
                 bmp = new Bitmap(frm1.listB[item]);
                 GC.KeepAlive(bmp);
                 timer2.Start();

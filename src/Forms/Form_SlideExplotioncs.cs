@@ -200,11 +200,13 @@ namespace PhotoSun_13.Forms
         }
 
         /// <summary>
-        /// Starts a cycle: i = 0 shows the still picture, then timer1 explodes it. timer2 keeps
-        /// running, so this repeats every Interval.
+        /// Starts a cycle: i = 0 shows the still picture, then timer1 explodes it. timer2 waits
+        /// until timer3 has shown the next picture, so a short Interval cannot restart an
+        /// explosion before it ends.
         /// </summary>
         private void timer2_Tick(object sender, EventArgs e)
         {
+            this.timer2.Stop();
             i = 0;
             this.expo = false;
             this.hide = true;
@@ -227,11 +229,14 @@ namespace PhotoSun_13.Forms
                 }
             else
             {
-                // Execution continues after Close, with item still on the last valid index.
+                // The show ends here: no picture is made and no timer restarted on the closed form.
                 Close();
+                return;
             }
             }
-            // Later pictures are copies, while the first one (Load) is the list's own bitmap.
+            // Later pictures are copies, each disposed when the next one comes, while the first
+            // one (Load) is the list's own bitmap.
+            if (bmp != frm1.listB[0]) bmp.Dispose();
             bmp = new Bitmap(frm1.listB[item]);
             GC.AddMemoryPressure(i);
             this.timer2.Start();

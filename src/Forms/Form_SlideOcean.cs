@@ -200,8 +200,8 @@ namespace PhotoSun_13.Forms {
 
                             // Subtraction binds tighter than >>, so this is (left - right) >> 3. A
                             // height difference of 80 moves the sampled pixel by 10.
-                            int yOffs=(_waves[waveX-1, waveY, _activeBuffer])-(_waves[waveX+1, waveY, _activeBuffer])>>3;
-                            int xOffs=(_waves[waveX, waveY-1, _activeBuffer])-(_waves[waveX, waveY+1, _activeBuffer])>>3;
+                            int xOffs=(_waves[waveX-1, waveY, _activeBuffer])-(_waves[waveX+1, waveY, _activeBuffer])>>3;
+                            int yOffs=(_waves[waveX, waveY-1, _activeBuffer])-(_waves[waveX, waveY+1, _activeBuffer])>>3;
                             if(xOffs!=0 || yOffs!=0) {
                                 // Keep the source pixel inside the bitmap after the offset is
                                 // applied.
@@ -238,6 +238,7 @@ namespace PhotoSun_13.Forms {
                 // A sea-green wash with alpha 10..39 that flickers from frame to frame.
                 SolidBrush fir=new SolidBrush(Color.FromArgb(rnd.Next(10, 40), Color.SeaGreen));
                 e.Graphics.FillRectangle(fir, ClientRectangle);
+                fir.Dispose();
             }
 
             // A fresh drop after every frame keeps the surface from settling flat.
@@ -304,11 +305,14 @@ namespace PhotoSun_13.Forms {
                         item=0;
                     } else {
                         this.Close();
+                        return;
                     }
                 }
 
                 Image a=(Image) frm1.listB[item];
 
+                // The previous picture is a copy too, so it is disposed first.
+                _bmp.Dispose();
                 ImageBitmap=new Bitmap(a, 800, 600);
 
                 // Hides the toolbar 50 ms after a slide change.

@@ -67,7 +67,7 @@ namespace PhotoSun_13.Forms
                 }
                 this.fi = new FileInfo(this.axWindowsMediaPlayer1.URL);
             }
-            if (!SlideShowSettings.Default.SetMusicDelay)
+            if (!SlideShowSettings.Default.SetMusicDelay || this.fi == null)
             {
                 this.timer2.Interval = SlideShowSettings.Default.Delay;
                 this.pp = 40;
@@ -75,12 +75,12 @@ namespace PhotoSun_13.Forms
             }
             else
             {
-                // Slide timing comes from the music file's size in bytes, not its play time.
-                // Example: a 4,800,000-byte file with 10 pictures gives an interval of 4,800,000 /
-                // 300 = 16,000 ms, a fold step pp of 48,000 and a fade step tt of 240. This branch
-                // reads fi, which is only set when PlayMusic is on, and it divides by the picture
-                // count, so both must hold. Timer.Interval rejects a quotient of 0.
-                this.timer2.Interval = ((int)this.fi.Length) / (this.frm1.listB.Count * this.frm1.listB.Count * 3);
+                // Slide timing comes from the music file's size in bytes at 16 bytes per ms,
+                // shared among the pictures. Example: a 4,800,000-byte file with 10 pictures
+                // gives an interval of 4,800,000 / 160 = 30,000 ms, a fold step pp of 48,000 and a
+                // fade step tt of 240. fi is only set when PlayMusic is on; without it the fixed
+                // Delay applies. Timer.Interval rejects a quotient of 0.
+                this.timer2.Interval = ((int)this.fi.Length) / (this.frm1.listB.Count * 16);
                 this.pp = ((int)this.fi.Length) / (this.frm1.listB.Count * 10);
                 this.tt = this.pp / 200;
             }
@@ -215,7 +215,8 @@ namespace PhotoSun_13.Forms
                 if (this.origami)
                 {
                     g.DrawImage(this.bmp, points);
-                    g.FillRectangle(new SolidBrush(Color.FromArgb(this.ss, Color.Black)), this.ClientRectangle);
+                    using (SolidBrush dark = new SolidBrush(Color.FromArgb(this.ss, Color.Black)))
+                        g.FillRectangle(dark, this.ClientRectangle);
                 }
                 else
                 {
@@ -290,10 +291,10 @@ namespace PhotoSun_13.Forms
                 // mid-fold. timer3 restarts it once the next picture is loaded.
                 this.timer2.Stop();
                 this.origami = true;
-                // ss climbs by tt until it reaches 255, then timer3 is started to change the
+                // ss climbs by tt, capped at 255; once there, timer3 is started to change the
                 // picture. With the defaults (tt 5, pp 40) that takes about 52 ticks, by which
                 // point the fold offset i is about 2,080 pixels.
-                this.Invoke(new MethodInvoker(delegate() { if (this.ss < 0xff) this.ss += this.tt; else { this.ss = 0xff; this.timer3.Start(); } }));
+                this.Invoke(new MethodInvoker(delegate() { if (this.ss < 0xff) this.ss = Math.Min(this.ss + this.tt, 0xff); else { this.ss = 0xff; this.timer3.Start(); } }));
                 this.Invoke(new MethodInvoker(delegate() { this.i += this.pp; this.Invalidate(); }));
             }
             catch
@@ -357,8 +358,11 @@ namespace PhotoSun_13.Forms
                 else
                 {
                     this.Close();
+                    return;
                 }
             }
+            // The copy shown so far is disposed; the first picture is the list's own bitmap.
+            if (this.bmp != this.frm1.listB[0]) this.bmp.Dispose();
             this.bmp = new Bitmap(this.frm1.listB[this.item]);
             this.timer2.Start();
             this.Invalidate();
@@ -385,9 +389,16 @@ namespace PhotoSun_13.Forms
 
         private void toolBarButton3_MouseClick(object sender, MouseEventArgs e)
         {
-            this.timer1.Start();
-            this.timer2.Start();
-            this.timer3.Start();
+            // Resumes what the pause stopped: a fold that had begun goes on (and timer1 starts
+            // timer3 at its end), else the display delay starts again.
+            if (this.origami)
+            {
+                this.timer1.Start();
+            }
+            else
+            {
+                this.timer2.Start();
+            }
             this.toolBarButton3.Enabled = false;
             this.toolBarButton2.Enabled = true;
             this.axWindowsMediaPlayer1.Ctlcontrols.play();

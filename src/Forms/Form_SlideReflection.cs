@@ -74,7 +74,7 @@ namespace PhotoSun_13.Forms
                 fi = new FileInfo(axWindowsMediaPlayer1.URL);
             }
 
-            if (!SlideShowSettings.Default.SetMusicDelay)
+            if (!SlideShowSettings.Default.SetMusicDelay || fi == null)
             {
                 timer2.Interval = SlideShowSettings.Default.Delay;
             }
@@ -152,9 +152,13 @@ namespace PhotoSun_13.Forms
             {
                 g.FillRectangle(BlackWhiteVerticalGredient, bitmapRect);
             }
-            BitmapData RectGredientData = RectGredient.LockBits(bitmapRect, ImageLockMode.ReadOnly, PixelFormat.Format32bppArgb);
+            // All FlipHeight rows are locked, as many bytes as are copied out.
+            BitmapData RectGredientData = RectGredient.LockBits(new Rectangle(0, 0, m_store.Width, FlipHeight), ImageLockMode.ReadOnly, PixelFormat.Format32bppArgb);
             IntPtr RectGredient0 = RectGredientData.Scan0;
             Marshal.Copy(RectGredient0, OriginalPixels, 0, Stride);
+            RectGredient.UnlockBits(RectGredientData);
+            RectGredient.Dispose();
+            BlackWhiteVerticalGredient.Dispose();
 
             return OriginalPixels;
         }
@@ -307,11 +311,15 @@ namespace PhotoSun_13.Forms
                 else
                 {
                     Close();
+                    return;
                 }
             }
       
             // The Bitmap(Image) constructor makes a new bitmap from the list entry rather than
-            // drawing on the entry itself.
+            // drawing on the entry itself. The previous copy and its flipped picture are disposed;
+            // the first picture is the list's own bitmap.
+            if (bmp != frm1.listB[0]) bmp.Dispose();
+            m_image.Dispose();
             bmp = new Bitmap(frm1.listB[item]);
 
             m_image = bmp;

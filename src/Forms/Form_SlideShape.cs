@@ -108,6 +108,8 @@ namespace PhotoSun_13.Forms
         {
             g.SmoothingMode = SmoothingMode.AntiAlias;
 
+            // The brush of the previous paint is disposed before a new one is made.
+            brs?.Dispose();
             try
             {
                 brs = new SolidBrush(Color.FromArgb(255, Color.Black));
@@ -227,22 +229,29 @@ namespace PhotoSun_13.Forms
         // Draw Rectangle
         public void DrawOutRectangle(Rectangle recm, Graphics gr)
         {
-            Brush myBrush = new Pen(Color.FromArgb(255, Color.Black)).Brush;
+            Pen myPen = new Pen(Color.FromArgb(255, Color.Black));
+            Brush myBrush = myPen.Brush;
             // The clip is cut out 3 pixels beyond the hole on each side, then the whole client
             // area is filled, so only the outside turns black.
             gr.ExcludeClip(new Rectangle(recm.X - 3, recm.Y - 3, recm.Width + 6, recm.Height + 6));
             gr.FillRectangle(myBrush, ClientRectangle);
             myBrush.Dispose();
+            myPen.Dispose();
         }
 
         // Draw Round Rectangle
         public void DrawOutMulti(Rectangle recm, Graphics gr)
         {
-            Brush myBrush = new Pen(Color.FromArgb(255, Color.Black)).Brush;
-            var rt = new Region(CreateRoundRectangle(recm, 360));
+            Pen myPen = new Pen(Color.FromArgb(255, Color.Black));
+            Brush myBrush = myPen.Brush;
+            var path = CreateRoundRectangle(recm, 360);
+            var rt = new Region(path);
             gr.ExcludeClip(rt);
             gr.FillRectangle(myBrush, ClientRectangle);
             myBrush.Dispose();
+            myPen.Dispose();
+            rt.Dispose();
+            path.Dispose();
         }
 
         // Timer 1 for Create Animation Effect
@@ -308,8 +317,11 @@ namespace PhotoSun_13.Forms
                 {
                     // play just 1 time.
                     Close();
+                    return;
                 }
             }
+            // The copy shown so far is disposed; the first picture is the list's own bitmap.
+            if (bmp != frm1.listB[0]) bmp.Dispose();
             bmp = new Bitmap(frm1.listB[item]);
             GC.KeepAlive(bmp);
             Invalidate();

@@ -1,7 +1,12 @@
+using System;
 using System.Collections.Generic;
+using System.Drawing;
 using System.IO;
+using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using AxWMPLib;
+using PhotoSun_13.Forms;
 using WMPLib;
 using Xunit;
 
@@ -29,8 +34,12 @@ namespace PhotoSun_13.Tests
 
             Pump(() => Get<int>(show, "item") == 1);
             Assert.Equal(1, Get<int>(show, "item"));
+            Image shown = Get<Image>(show, effect == 3 ? "_bmp" : "bmp");
+            Image flipped = effect == 5 ? ((Form_SlideReflection)show).m_image : shown;
             Pump(() => Get<int>(show, "item") == 0);
             Assert.Equal(0, Get<int>(show, "item"));
+            Assert.Throws<ArgumentException>(() => shown.Width);
+            Assert.Throws<ArgumentException>(() => flipped.Width);
 
             Click(show);
             Assert.True(Find(show, effect == 3 ? "panel1" : "pictureBox1").Visible);
@@ -44,6 +53,13 @@ namespace PhotoSun_13.Tests
             Click(play);
             Assert.False(play.Enabled);
             Assert.Equal(WMPPlayState.wmppsPlaying, player.playState);
+            // Play waits a whole Delay before the next photo. Ocean repaints every millisecond, and
+            // under Mono one DoEvents can then last that long, so it is left out here.
+            if (effect != 3)
+            {
+                Pump(() => false, 500);
+                Assert.Equal(0, Get<int>(show, "item"));
+            }
             Pump(() => Get<int>(show, "item") == 1);
             Assert.Equal(1, Get<int>(show, "item"));
 
@@ -69,22 +85,37 @@ namespace PhotoSun_13.Tests
             Pump(() => (second |= Get<int>(show, "item") == 1) && show.IsDisposed);
             Assert.True(second);
             Assert.True(show.IsDisposed);
+            Assert.DoesNotContain(show.GetType().GetFields(BindingFlags.NonPublic | BindingFlags.Instance).Select(f => f.GetValue(show)).OfType<Timer>(), t => t.Enabled);
         }
 
         [Theory]
-        [InlineData(1, 12)]
-        [InlineData(2, 32)]
-        [InlineData(3, 32)]
-        [InlineData(4, 12)]
-        [InlineData(5, 32)]
-        [InlineData(6, 32)]
-        public void MusicDelayComesFromTheSongSize(int effect, int share)
+        [MemberData(nameof(Effects))]
+        public void MusicDelayComesFromTheSongSize(int effect)
         {
             SlideShowSettings.Default["SetMusicDelay"] = true;
             Form_SlideSel selection = Selection(2);
             long song = new FileInfo(Path.Combine(selection.musicD, Songs[effect] + ".mp3")).Length;
             Form show = Open(selection, effect);
-            Assert.Equal((int)song / share, Get<Timer>(show, "timer2").Interval);
+            Assert.Equal((int)song / (2 * 16), Get<Timer>(show, "timer2").Interval);
+        }
+
+        [Theory]
+        [MemberData(nameof(Effects))]
+        public void WithoutMusicTheMusicDelayGivesWayToTheDelay(int effect)
+        {
+            SlideShowSettings.Default["PlayMusic"] = false;
+            SlideShowSettings.Default["SetMusicDelay"] = true;
+            Form show = Open(Selection(2), effect);
+            Assert.Equal(1500, Get<Timer>(show, "timer2").Interval);
+        }
+
+        [Fact]
+        public void ExplosionWithAShortDelayStillMovesOn()
+        {
+            SlideShowSettings.Default["Delay"] = 600;
+            Form show = Open(Selection(2), 2);
+            Pump(() => Get<int>(show, "item") == 1, 6000);
+            Assert.Equal(1, Get<int>(show, "item"));
         }
 
         [Fact]
