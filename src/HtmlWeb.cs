@@ -33,10 +33,13 @@ namespace PhotoSun_13
         /// <param name="ImagePath"></param>
         public void SendEmail(string ImagePath)
         {
+            AlternateView altv = null;
+            MailMessage m = null;
+            SmtpClient smtpClient = null;
             try
             {
                 //设置Html内容.        
-                AlternateView altv = AlternateView.CreateAlternateViewFromString(htmlBody, Encoding.UTF8, MediaTypeNames.Text.Html);
+                altv = AlternateView.CreateAlternateViewFromString(htmlBody, Encoding.UTF8, MediaTypeNames.Text.Html);
                 //Resource is used as a reference in the Body -> Image Path                      
                 LinkedResource link = new LinkedResource(ImagePath, MediaTypeNames.Image.Jpeg);
                 // The picture is attached as JPEG whatever the file holds. Every template refers
@@ -44,7 +47,7 @@ namespace PhotoSun_13
                 link.ContentId = "Pic1";
                 altv.LinkedResources.Add(link);
 
-                MailMessage m = new MailMessage();
+                m = new MailMessage();
                 m.AlternateViews.Add(altv);
                 // An empty Body keeps the message multipart, so the linked picture travels with it.
                 m.Body = "";
@@ -54,7 +57,7 @@ namespace PhotoSun_13
                 m.To.Add(new MailAddress(To));
                 m.Subject = Subject;
 
-                SmtpClient smtpClient = new SmtpClient(SMTPServer);
+                smtpClient = new SmtpClient(SMTPServer);
                 // The login uses AdminEmail and AdminPassword, and AdminEmail need not equal From.
                 smtpClient.Credentials = new NetworkCredential(AdminEmail, AdminPassword);
                 // Port and TLS are fixed here, so SMTPServer only names the host. With EnableSsl,
@@ -65,7 +68,6 @@ namespace PhotoSun_13
                 // before it.
                 Application.DoEvents();
                 smtpClient.Send(m);
-                smtpClient.Dispose();
             }
             catch (Exception ei)
             {
@@ -73,6 +75,14 @@ namespace PhotoSun_13
                 // whether the mail went out.
                 MessageBox.Show(ei.Message);  
             } 
+            finally
+            {
+                // The view's linked resource holds the picture file open. Disposing the view closes
+                // it, which Mono's MailMessage.Dispose does not do.
+                if (altv != null) altv.Dispose();
+                if (m != null) m.Dispose();
+                if (smtpClient != null) smtpClient.Dispose();
+            }
         }
         /// <summary>
         /// 一般的发送图片方法.

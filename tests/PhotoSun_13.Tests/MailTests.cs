@@ -85,6 +85,7 @@ namespace PhotoSun_13.Tests
             Assert.Equal(explain, html.Contains("Taken at noon"));
             Assert.Contains("content-ID: <Pic1>", message);
             Assert.Contains(Convert.ToBase64String(File.ReadAllBytes(photo)).Substring(0, 76), message);
+            File.Open(photo, FileMode.Open, FileAccess.ReadWrite, FileShare.None).Dispose();
         }
 
         [Theory]
@@ -110,6 +111,7 @@ namespace PhotoSun_13.Tests
             close.Dispose();
             Assert.Contains(error, shown);
             Assert.Equal(before, mail.Messages().Length);
+            File.Open(photo, FileMode.Open, FileAccess.ReadWrite, FileShare.None).Dispose();
         }
     }
 }
