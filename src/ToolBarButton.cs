@@ -61,6 +61,7 @@ namespace PhotoSun_13
             set
             {
                 sImage = value;
+                this.Invalidate();
             }
         }
 
@@ -73,6 +74,7 @@ namespace PhotoSun_13
             set
             {
                 sImage1 = value;
+                this.Invalidate();
             }
         }
 
@@ -85,12 +87,13 @@ namespace PhotoSun_13
             set
             {
                 sImage2 = value;
+                this.Invalidate();
             }
         }
 
         /// <summary>
         /// The selected look is drawn only while selectable is also true; with Selecto set, each
-        /// mouse-up flips selectable.
+        /// left-button mouse-up flips selectable.
         /// </summary>
         public bool Selecto
         {
@@ -138,6 +141,7 @@ protected override void OnPaint(System.Windows.Forms.PaintEventArgs pe)
             g.SmoothingMode = SmoothingMode.AntiAlias;
             g.CompositingQuality = CompositingQuality.HighQuality;
             g.TextRenderingHint = TextRenderingHint.ClearTypeGridFit;
+            SolidBrush foreBrush = new SolidBrush(this.ForeColor);
             // Width is fixed at 61 pixels on every paint while height is kept. A 32-pixel image is
             // placed at x = 61/2 - 32/2 = 30 - 16 = 14 with integer division.
             this.Size = new Size(61, this.Size.Height);
@@ -164,11 +168,11 @@ protected override void OnPaint(System.Windows.Forms.PaintEventArgs pe)
                     {
                         // With an image, the caption's bottom sits 1 pixel above the client
                         // bottom, below the image that starts 8 pixels from the top.
-                        g.DrawString(stext, this.Font, new SolidBrush(this.ForeColor), this.Width / 2 - (size.Width / 2), this.ClientRectangle.Bottom - size.Height - 1, StringFormat.GenericDefault);
+                        g.DrawString(stext, this.Font, foreBrush, this.Width / 2 - (size.Width / 2), this.ClientRectangle.Bottom - size.Height - 1, StringFormat.GenericDefault);
                     }
                     else
                     {
-                        g.DrawString(stext, this.Font, new SolidBrush(this.ForeColor), this.Width / 2 - (size.Width / 2), this.ClientRectangle.Height / 2 - size.Height / 2, StringFormat.GenericDefault);
+                        g.DrawString(stext, this.Font, foreBrush, this.Width / 2 - (size.Width / 2), this.ClientRectangle.Height / 2 - size.Height / 2, StringFormat.GenericDefault);
                     }
                 }
                 if (enter)
@@ -182,11 +186,11 @@ protected override void OnPaint(System.Windows.Forms.PaintEventArgs pe)
                         SizeF size = g.MeasureString(stext, this.Font);
                         if (sImage != null)
                         {
-                            g.DrawString(stext, this.Font, new SolidBrush(Color.WhiteSmoke), this.Width / 2 - (size.Width / 2), this.ClientRectangle.Bottom - size.Height - 1, StringFormat.GenericDefault);
+                            g.DrawString(stext, this.Font, Brushes.WhiteSmoke, this.Width / 2 - (size.Width / 2), this.ClientRectangle.Bottom - size.Height - 1, StringFormat.GenericDefault);
                         }
                         else
                         {
-                            g.DrawString(stext, this.Font, new SolidBrush(Color.WhiteSmoke), this.Width / 2 - (size.Width / 2), this.ClientRectangle.Height / 2 - size.Height / 2, StringFormat.GenericDefault);
+                            g.DrawString(stext, this.Font, Brushes.WhiteSmoke, this.Width / 2 - (size.Width / 2), this.ClientRectangle.Height / 2 - size.Height / 2, StringFormat.GenericDefault);
                         }
                     }
                 }
@@ -203,11 +207,11 @@ protected override void OnPaint(System.Windows.Forms.PaintEventArgs pe)
                         SizeF size = g.MeasureString(stext, this.Font);
                         if (sImage != null)
                         {
-                            g.DrawString(stext, this.Font, new SolidBrush(this.ForeColor), this.Width / 2 - (size.Width / 2), this.ClientRectangle.Bottom - size.Height - 1, StringFormat.GenericDefault);
+                            g.DrawString(stext, this.Font, foreBrush, this.Width / 2 - (size.Width / 2), this.ClientRectangle.Bottom - size.Height - 1, StringFormat.GenericDefault);
                         }
                         else
                         {
-                            g.DrawString(stext, this.Font, new SolidBrush(this.ForeColor), this.Width / 2 - (size.Width / 2), this.ClientRectangle.Height / 2 - size.Height / 2, StringFormat.GenericDefault);
+                            g.DrawString(stext, this.Font, foreBrush, this.Width / 2 - (size.Width / 2), this.ClientRectangle.Height / 2 - size.Height / 2, StringFormat.GenericDefault);
                         }
                     }
                 }
@@ -225,11 +229,11 @@ protected override void OnPaint(System.Windows.Forms.PaintEventArgs pe)
                             SizeF size = g.MeasureString(stext, this.Font);
                             if (sImage != null)
                             {
-                                g.DrawString(stext, this.Font, new SolidBrush(Color.White), this.Width / 2 - (size.Width / 2), this.ClientRectangle.Bottom - size.Height - 1, StringFormat.GenericDefault);
+                                g.DrawString(stext, this.Font, Brushes.White, this.Width / 2 - (size.Width / 2), this.ClientRectangle.Bottom - size.Height - 1, StringFormat.GenericDefault);
                             }
                             else
                             {
-                                g.DrawString(stext, this.Font, new SolidBrush(Color.White), this.Width / 2 - (size.Width / 2), this.ClientRectangle.Height / 2 - size.Height / 2, StringFormat.GenericDefault);
+                                g.DrawString(stext, this.Font, Brushes.White, this.Width / 2 - (size.Width / 2), this.ClientRectangle.Height / 2 - size.Height / 2, StringFormat.GenericDefault);
                             }
                         }
                     }
@@ -247,14 +251,15 @@ protected override void OnPaint(System.Windows.Forms.PaintEventArgs pe)
                     SizeF size = g.MeasureString(stext, this.Font);
                     if (sImage != null)
                     {
-                        g.DrawString(stext, this.Font, new SolidBrush(Color.DimGray), this.Width / 2 - (size.Width / 2), this.ClientRectangle.Bottom - size.Height - 1, StringFormat.GenericDefault);
+                        g.DrawString(stext, this.Font, Brushes.DimGray, this.Width / 2 - (size.Width / 2), this.ClientRectangle.Bottom - size.Height - 1, StringFormat.GenericDefault);
                     }
                     else
                     {
-                        g.DrawString(stext, this.Font, new SolidBrush(Color.DimGray), this.Width / 2 - (size.Width / 2), this.ClientRectangle.Height / 2 - size.Height / 2, StringFormat.GenericDefault);
+                        g.DrawString(stext, this.Font, Brushes.DimGray, this.Width / 2 - (size.Width / 2), this.ClientRectangle.Height / 2 - size.Height / 2, StringFormat.GenericDefault);
                     }
                 }
             }
+            foreBrush.Dispose();
         }
 
         private void ToolBarButton_MouseEnter(object sender, EventArgs e)
@@ -286,6 +291,11 @@ protected override void OnPaint(System.Windows.Forms.PaintEventArgs pe)
 
         private void ToolBarButton_MouseUp(object sender, MouseEventArgs e)
         {
+            // As in MouseDown, only the left button switches the selected look.
+            if (select && e.Button != MouseButtons.Left)
+            {
+                return;
+            }
             // While Selecto is set, alternate clicks switch the selected look on and off, and down
             // stays true until the mouse leaves or focus is lost.
             if (select)
