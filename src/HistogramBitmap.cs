@@ -33,41 +33,41 @@ namespace PhotoSun_13
         public void RGBHistogram(Bitmap bmp, Graphics g)
         {
             int i, j;
-            int Width = bmp.Width;
-            int Height = bmp.Height;
-            int[] r = new int[256];
-            int[] rr = new int[256];
-            int[] rrr = new int[256];
-            int[] rrrr = new int[256];
+            int width = bmp.Width;
+            int height = bmp.Height;
+            int[] grayCounts = new int[256];
+            int[] redCounts = new int[256];
+            int[] greenCounts = new int[256];
+            int[] blueCounts = new int[256];
             BmpProc24 worker = new BmpProc24(bmp);
-            for (i = 0; i < Height; i++)
-                for (j = 0; j < Width; j++)
+            for (i = 0; i < height; i++)
+                for (j = 0; j < width; j++)
                 {
                     // The byte at rid is counted as red and the two bytes before it as green and
                     // blue, matching the luma weights below.
                     int rid = worker.IndexR(j, i);
-                    rr[worker[rid]]++;
-                    rrr[worker[rid - 1]]++;
-                    rrrr[worker[rid - 2]]++;
+                    redCounts[worker[rid]]++;
+                    greenCounts[worker[rid - 1]]++;
+                    blueCounts[worker[rid - 2]]++;
                     // The weights add up to 1, so truncation keeps the result within 0..255. For
                     // R=200, G=100, B=50 it gives 59.8 + 58.7 + 5.7 = 124.2, which falls in bin
                     // 124.
                     int gray = (int)((worker[rid] * 0.299) + (worker[rid - 1] * 0.587) + (worker[rid - 2] * 0.114));//RGB转灰度图
-                    r[gray]++;
+                    grayCounts[gray]++;
                 }
             // One maximum across all four arrays gives every curve the same vertical scale, so
             // channels can be compared by height.
             int max = -1;//当前最多像素数量;
             for (j = 0; j < 256; j++)
             {
-                if (rr[j] > max)
-                    max = rr[j];
-                if (rrr[j] > max)
-                    max = rrr[j];
-                if (rrrr[j] > max)
-                    max = rrrr[j];
-                if (r[j] > max)
-                    max = r[j];
+                if (redCounts[j] > max)
+                    max = redCounts[j];
+                if (greenCounts[j] > max)
+                    max = greenCounts[j];
+                if (blueCounts[j] > max)
+                    max = blueCounts[j];
+                if (grayCounts[j] > max)
+                    max = grayCounts[j];
             }
             // Everything drawn after this point uses only the count arrays, not the source.
             worker.Dispose();//数据源清理掉
@@ -82,14 +82,14 @@ namespace PhotoSun_13
             {
                 for (j = 0; j < 256; j++)
                 {
-                    points[j].X = (float)j;
+                    points[j].X = j;
                     // A bin equal to max reaches almost the top. With Height 100 and max 1000, a
                     // count of 500 lands 49.999 pixels above Bottom.
-                    points[j].Y = this.ClientRectangle.Bottom - (((float)r[j]) * this.ClientRectangle.Height - 1) / ((float)max);
+                    points[j].Y = this.ClientRectangle.Bottom - (((float)grayCounts[j]) * this.ClientRectangle.Height - 1) / ((float)max);
                     HisGramPointD.X = j;
                     HisGramPointD.Y = this.ClientRectangle.Bottom;
                     HisGramPointU.X = j;
-                    HisGramPointU.Y = ((this.ClientRectangle.Bottom - (int)((((float)r[j]) * this.ClientRectangle.Height - 1) / ((float)max))));
+                    HisGramPointU.Y = ((this.ClientRectangle.Bottom - (int)((((float)grayCounts[j]) * this.ClientRectangle.Height - 1) / ((float)max))));
                     g.DrawLine(BackgroundPen, HisGramPointD, HisGramPointU);
                 }
                 g.DrawLines(Pens.DimGray, points);
@@ -103,12 +103,12 @@ namespace PhotoSun_13
                 BackgroundPen.Color = Color.FromArgb(150, Color.Red);
                 for (j = 0; j < 256; j++)
                 {
-                    points[j].X = (float)j;
-                    points[j].Y = this.ClientRectangle.Bottom - (((float)rr[j]) * this.ClientRectangle.Height - 1) / ((float)max);
+                    points[j].X = j;
+                    points[j].Y = this.ClientRectangle.Bottom - (((float)redCounts[j]) * this.ClientRectangle.Height - 1) / ((float)max);
                     HisGramPointD.X = j;
                     HisGramPointD.Y = this.ClientRectangle.Bottom;
                     HisGramPointU.X = j;
-                    HisGramPointU.Y = ((this.ClientRectangle.Bottom - (int)((((float)rr[j]) * this.ClientRectangle.Height - 1) / ((float)max))));
+                    HisGramPointU.Y = ((this.ClientRectangle.Bottom - (int)((((float)redCounts[j]) * this.ClientRectangle.Height - 1) / ((float)max))));
                     g.DrawLine(BackgroundPen, HisGramPointD, HisGramPointU);
                 }
                 g.DrawLines(Pens.Red, points);
@@ -120,12 +120,12 @@ namespace PhotoSun_13
                 BackgroundPen.Color = Color.FromArgb(150, Color.Green);
                 for (j = 0; j < 256; j++)
                 {
-                    points[j].X = (float)j;
-                    points[j].Y = this.ClientRectangle.Bottom - (((float)rrr[j]) * this.ClientRectangle.Height - 1) / ((float)max);
+                    points[j].X = j;
+                    points[j].Y = this.ClientRectangle.Bottom - (((float)greenCounts[j]) * this.ClientRectangle.Height - 1) / ((float)max);
                     HisGramPointD.X = j;
                     HisGramPointD.Y = this.ClientRectangle.Bottom;
                     HisGramPointU.X = j;
-                    HisGramPointU.Y = ((this.ClientRectangle.Bottom - (int)((((float)rrr[j]) * this.ClientRectangle.Height - 1) / ((float)max))));
+                    HisGramPointU.Y = ((this.ClientRectangle.Bottom - (int)((((float)greenCounts[j]) * this.ClientRectangle.Height - 1) / ((float)max))));
                     g.DrawLine(BackgroundPen, HisGramPointD, HisGramPointU);
                 }
                 g.DrawLines(Pens.Green, points);
@@ -137,12 +137,12 @@ namespace PhotoSun_13
                 BackgroundPen.Color = Color.FromArgb(150, Color.DodgerBlue);
                 for (j = 0; j < 256; j++)
                 {
-                    points[j].X = (float)j;
-                    points[j].Y = this.ClientRectangle.Bottom - (((float)rrrr[j]) * this.ClientRectangle.Height - 1) / ((float)max);
+                    points[j].X = j;
+                    points[j].Y = this.ClientRectangle.Bottom - (((float)blueCounts[j]) * this.ClientRectangle.Height - 1) / ((float)max);
                     HisGramPointD.X = j;
                     HisGramPointD.Y = this.ClientRectangle.Bottom;
                     HisGramPointU.X = j;
-                    HisGramPointU.Y = ((this.ClientRectangle.Bottom - (int)((((float)rrrr[j]) * this.ClientRectangle.Height - 1) / ((float)max))));
+                    HisGramPointU.Y = ((this.ClientRectangle.Bottom - (int)((((float)blueCounts[j]) * this.ClientRectangle.Height - 1) / ((float)max))));
                     g.DrawLine(BackgroundPen, HisGramPointD, HisGramPointU);
                 }
                 g.DrawLines(Pens.DodgerBlue, points);
