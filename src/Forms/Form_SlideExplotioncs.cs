@@ -15,8 +15,8 @@ namespace PhotoSun_13.Forms
         FileInfo fi;
         private CultureInfo Res_Lang;
         private ResourceManager Res_manager;
-        private Bitmap bmp, b;
-        private Rectangle r;
+        private Bitmap bmp, tile;
+        private Rectangle tileRect;
         private bool expo, hide;
         private int i = 1;
         private Random rnd = new Random();
@@ -83,11 +83,11 @@ namespace PhotoSun_13.Forms
                 {
                     this.Invoke(new MethodInvoker(delegate
                         {
-                            r = new Rectangle(x * (bmp.Width / 25), y * (bmp.Height / 25), bmp.Width / 25, bmp.Height / 25);
+                            tileRect = new Rectangle(x * (bmp.Width / 25), y * (bmp.Height / 25), bmp.Width / 25, bmp.Height / 25);
                         }));
                     this.Invoke(new MethodInvoker(delegate
                         {
-                            b = bmp.Clone(r, bmp.PixelFormat);
+                            tile = bmp.Clone(tileRect, bmp.PixelFormat);
                         }));
                     this.Invoke(new MethodInvoker(delegate
                     {
@@ -108,9 +108,9 @@ namespace PhotoSun_13.Forms
                         {
                             // Each tile is drawn twice: once at its source rectangle and once
                             // centred across the window on the same row.
-                            g.DrawImage(b, r);
-                            g.DrawImage(b, new Rectangle(this.ClientRectangle.Width / 2 - r.Width / 2, r.Y, r.Width, r.Height));
-                            b.Dispose();
+                            g.DrawImage(tile, tileRect);
+                            g.DrawImage(tile, new Rectangle(this.ClientRectangle.Width / 2 - tileRect.Width / 2, tileRect.Y, tileRect.Width, tileRect.Height));
+                            tile.Dispose();
                         }));
                 }
             }
@@ -184,7 +184,7 @@ namespace PhotoSun_13.Forms
                     }
                     i++;
                     GC.AddMemoryPressure(i);
-                    GC.KeepAlive(b);
+                    GC.KeepAlive(tile);
                     this.Invalidate();
                     // After about 20 ticks of 50 ms, timer3 moves on to the next picture.
                     if (i > 20)
