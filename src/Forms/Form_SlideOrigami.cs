@@ -29,11 +29,11 @@ namespace PhotoSun_13.Forms
         private ResourceManager Res_manager;
         private bool origami;
         private Panel pictureBox1;
-        private int pp;
+        private int foldStep;
         private int say = 1;
         private Form_SlideSel frm1;
         private Random rnd;
-        private int ss = 0;
+        private int fade = 0;
         private Timer timer1;
         private Timer timer2;
         private Timer timer3;
@@ -41,7 +41,7 @@ namespace PhotoSun_13.Forms
         private ToolBarButton toolBarButton1;
         private ToolBarButton toolBarButton2;
         private ToolBarButton toolBarButton3;
-        private int tt;
+        private int fadeStep;
 
         public Form_SlideOrigami(Form_SlideSel frm)
         {
@@ -70,19 +70,19 @@ namespace PhotoSun_13.Forms
             if (!SlideShowSettings.Default.SetMusicDelay || this.fi == null)
             {
                 this.timer2.Interval = SlideShowSettings.Default.Delay;
-                this.pp = 40;
-                this.tt = 5;
+                this.foldStep = 40;
+                this.fadeStep = 5;
             }
             else
             {
                 // Slide timing comes from the music file's size in bytes at 16 bytes per ms,
                 // shared among the pictures. Example: a 4,800,000-byte file with 10 pictures
-                // gives an interval of 4,800,000 / 160 = 30,000 ms, a fold step pp of 48,000 and a
-                // fade step tt of 240. fi is only set when PlayMusic is on; without it the fixed
+                // gives an interval of 4,800,000 / 160 = 30,000 ms, a foldStep of 48,000 and a
+                // fadeStep of 240. fi is only set when PlayMusic is on; without it the fixed
                 // Delay applies. Timer.Interval rejects a quotient of 0.
                 this.timer2.Interval = ((int)this.fi.Length) / (this.frm1.listB.Count * 16);
-                this.pp = ((int)this.fi.Length) / (this.frm1.listB.Count * 10);
-                this.tt = this.pp / 200;
+                this.foldStep = ((int)this.fi.Length) / (this.frm1.listB.Count * 10);
+                this.fadeStep = this.foldStep / 200;
             }
             if (SlideShowSettings.Default.FullScreen)
             {
@@ -211,11 +211,11 @@ namespace PhotoSun_13.Forms
             try
             {
                 // Before the fold the picture is drawn centred at natural size. During it, the
-                // mapped picture is covered with black at alpha ss, so it darkens as it folds.
+                // mapped picture is covered with black at alpha fade, so it darkens as it folds.
                 if (this.origami)
                 {
                     g.DrawImage(this.bmp, points);
-                    using (SolidBrush dark = new SolidBrush(Color.FromArgb(this.ss, Color.Black)))
+                    using (SolidBrush dark = new SolidBrush(Color.FromArgb(this.fade, Color.Black)))
                         g.FillRectangle(dark, this.ClientRectangle);
                 }
                 else
@@ -291,11 +291,11 @@ namespace PhotoSun_13.Forms
                 // mid-fold. timer3 restarts it once the next picture is loaded.
                 this.timer2.Stop();
                 this.origami = true;
-                // ss climbs by tt, capped at 255; once there, timer3 is started to change the
-                // picture. With the defaults (tt 5, pp 40) that takes about 52 ticks, by which
-                // point the fold offset i is about 2,080 pixels.
-                this.Invoke(new MethodInvoker(delegate() { if (this.ss < 0xff) this.ss = Math.Min(this.ss + this.tt, 0xff); else { this.ss = 0xff; this.timer3.Start(); } }));
-                this.Invoke(new MethodInvoker(delegate() { this.i += this.pp; this.Invalidate(); }));
+                // fade climbs by fadeStep, capped at 255; once there, timer3 is started to change
+                // the picture. With the defaults (fadeStep 5, foldStep 40) that takes about 52
+                // ticks, by which point the fold offset i is about 2,080 pixels.
+                this.Invoke(new MethodInvoker(delegate() { if (this.fade < 0xff) this.fade = Math.Min(this.fade + this.fadeStep, 0xff); else { this.fade = 0xff; this.timer3.Start(); } }));
+                this.Invoke(new MethodInvoker(delegate() { this.i += this.foldStep; this.Invalidate(); }));
             }
             catch
             {
@@ -315,7 +315,7 @@ namespace PhotoSun_13.Forms
                 }
                 this.hide = true;
                 this.i = 0;
-                this.ss = 0;
+                this.fade = 0;
                 this.origami = false;
                 this.timer1.Start();
                 // Hides a click-shown bar 50 ms after the display delay ends, so the bar stays up
@@ -336,7 +336,7 @@ namespace PhotoSun_13.Forms
         private void timer3_Tick(object sender, EventArgs e)
         {
             this.i = 0;
-            this.ss = 0;
+            this.fade = 0;
             this.origami = false;
             this.rnd = new Random();
             
