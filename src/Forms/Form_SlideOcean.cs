@@ -62,8 +62,7 @@ namespace PhotoSun_13.Forms {
 
             frm1=frm;
 
-            Image a=(Image) frm.listB[0];
-            ImageBitmap=new Bitmap(a, 800, 600);
+            ImageBitmap=new Bitmap(frm.listB[0], 800, 600);
 
             _weHaveWaves=false;
 
@@ -134,7 +133,7 @@ namespace PhotoSun_13.Forms {
                 _bmp.UnlockBits(_bmpBitmapData);
             }
         }
-        public int Scale {
+        public new int Scale {
             get {
                 return _scale;
             }
@@ -175,8 +174,7 @@ namespace PhotoSun_13.Forms {
                 ProcessWaves();
 
                 if(_weHaveWaves) {
-                    Bitmap bitmap=bmp1;
-                    BitmapData bitmapData=bitmap.LockBits(new Rectangle(0, 0, _bmpWidth, _bmpHeight),
+                    BitmapData bitmapData=bmp1.LockBits(new Rectangle(0, 0, _bmpWidth, _bmpHeight),
                                                                               ImageLockMode.ReadWrite, _bmp.PixelFormat);
 
                     byte[] destBits=new byte[_bmpWidth*_bmpHeight*4];
@@ -226,7 +224,7 @@ namespace PhotoSun_13.Forms {
 
                     Marshal.Copy(destBits, 0, bitmapData.Scan0, _bmpWidth*_bmpHeight*4);
 
-                    bitmap.UnlockBits(bitmapData);
+                    bmp1.UnlockBits(bitmapData);
                 }
                 // rnd.Next(10) shifts the picture 0 to 9 pixels left each frame, giving a jitter.
                 e.Graphics.DrawImage(bmp1, this.ClientRectangle.Width/2-_bmpWidth/2-rnd.Next(10), this.ClientRectangle.Height/2-_bmpHeight/2, _bmpWidth, _bmpHeight);
@@ -309,11 +307,9 @@ namespace PhotoSun_13.Forms {
                     }
                 }
 
-                Image a=(Image) frm1.listB[item];
-
                 // The previous picture is a copy too, so it is disposed first.
                 _bmp.Dispose();
-                ImageBitmap=new Bitmap(a, 800, 600);
+                ImageBitmap=new Bitmap(frm1.listB[item], 800, 600);
 
                 // Hides the toolbar 50 ms after a slide change.
                 timer3.Start();
