@@ -138,10 +138,10 @@ namespace PhotoSun_13.Forms
 
         private byte[] GradientRectangle(int FlipHeight)
         {
-            // This is the total byte count for FlipHeight rows at 4 bytes per pixel, not one row.
-            // For example, width 800 and FlipHeight 300 give 960,000 bytes.
-            int Stride = m_store.Width * FlipHeight * 4;  //assuming the poxelFormat to be ARGB
-            byte[] OriginalPixels = new byte[Stride]; ////assuming the PixelFormat to be ARGB
+            // The bytes of all FlipHeight rows at 4 bytes per pixel. For example, width 800 and
+            // FlipHeight 300 give 960,000 bytes.
+            int ByteCount = m_store.Width * FlipHeight * 4;  //assuming the poxelFormat to be ARGB
+            byte[] GradientPixels = new byte[ByteCount]; ////assuming the PixelFormat to be ARGB
             // The gradient fills only the top half of the reflection, from alpha 150 down to 0.
             // The lower half of the bitmap is never painted, so its alpha stays 0.
             Rectangle bitmapRect = new Rectangle(0, 0, m_store.Width, FlipHeight / 2);
@@ -154,13 +154,12 @@ namespace PhotoSun_13.Forms
             }
             // All FlipHeight rows are locked, as many bytes as are copied out.
             BitmapData RectGredientData = RectGredient.LockBits(new Rectangle(0, 0, m_store.Width, FlipHeight), ImageLockMode.ReadOnly, PixelFormat.Format32bppArgb);
-            IntPtr RectGredient0 = RectGredientData.Scan0;
-            Marshal.Copy(RectGredient0, OriginalPixels, 0, Stride);
+            Marshal.Copy(RectGredientData.Scan0, GradientPixels, 0, ByteCount);
             RectGredient.UnlockBits(RectGredientData);
             RectGredient.Dispose();
             BlackWhiteVerticalGredient.Dispose();
 
-            return OriginalPixels;
+            return GradientPixels;
         }
 
         private void FlipImage()
@@ -192,18 +191,18 @@ namespace PhotoSun_13.Forms
                 //creating the flipped gradient
                 BitmapData ReturnBitmapData = ReturnBitmap.LockBits(bitmapRect, ImageLockMode.WriteOnly, PixelFormat.Format32bppArgb);
 
-                int Stride = m_store.Width * m_heightflip * 4;  //assuming the PixelFormat to be ARGB
-                byte[] OriginalPixels = new byte[Stride]; ////assuming the poxelFormat to be ARGB
+                int ByteCount = m_store.Width * m_heightflip * 4;  //assuming the PixelFormat to be ARGB
+                byte[] OriginalPixels = new byte[ByteCount]; ////assuming the poxelFormat to be ARGB
                 byte[] FadeMask = GradientRectangle(m_heightflip);
 
                 IntPtr ReturnBitmap0 = ReturnBitmapData.Scan0;
-                Marshal.Copy(ReturnBitmap0, OriginalPixels, 0, Stride);
+                Marshal.Copy(ReturnBitmap0, OriginalPixels, 0, ByteCount);
 
                 //applying the Alpha
                 for (int i = 3; i < FadeMask.Length; i += 4)
                    OriginalPixels[i] = FadeMask[i];
 
-                Marshal.Copy(OriginalPixels, 0, ReturnBitmap0, Stride);
+                Marshal.Copy(OriginalPixels, 0, ReturnBitmap0, ByteCount);
 
                 ReturnBitmap.UnlockBits(ReturnBitmapData);
             }
@@ -245,7 +244,7 @@ namespace PhotoSun_13.Forms
                 // timer2 is stopped so the next delay only starts after the slide change in
                 // timer3.
                 timer2.Stop();
-                MethodInvoker InvokeMethod = () =>
+                Invoke(new MethodInvoker(() =>
                 {
                     if (hide)
                     {
@@ -253,10 +252,9 @@ namespace PhotoSun_13.Forms
                         // mouse move clears hide.
                         Cursor.Position = new Point(ClientRectangle.Right, 0);
                     }
-                };
-                Invoke(InvokeMethod);
+                }));
 
-                MethodInvoker InvokeMethod2 = () =>
+                Invoke(new MethodInvoker(() =>
                 {
                     i += 50;
                     GC.AddMemoryPressure(i);
@@ -265,8 +263,7 @@ namespace PhotoSun_13.Forms
                         System.Threading.Thread.MemoryBarrier();
                         Invalidate();
                     }
-                };
-                Invoke(InvokeMethod2);
+                }));
                 
                 // The animation ends once i reaches dh/2 + 400. With dh = 1080 that limit is 940,
                 // so it takes 19 ticks of 50.
