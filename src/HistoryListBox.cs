@@ -49,7 +49,7 @@ namespace PhotoSun_13
                             e.Graphics.FillRectangle(sb, e.Bounds.X, e.Bounds.Y + 1, e.Bounds.Width, e.Bounds.Height - 3);
                             // Text is offset 10 pixels right and 4 pixels down from the row
                             // corner.
-                            e.Graphics.DrawString(this.Items[e.Index].ToString(), this.Font, Brushes.White, (float)(e.Bounds.X + 10), (float)(e.Bounds.Y + 4));
+                            e.Graphics.DrawString(this.Items[e.Index].ToString(), this.Font, Brushes.White, e.Bounds.X + 10, e.Bounds.Y + 4);
                             sb.Dispose();
                         }
                         catch { }
@@ -61,7 +61,7 @@ namespace PhotoSun_13
                             SolidBrush sb = new SolidBrush(Color.Gray);
                             Pen lp = new Pen(Color.DimGray);
                             e.Graphics.FillRectangle(sb, e.Bounds.X, e.Bounds.Y + 1, e.Bounds.Width, e.Bounds.Height - 3);
-                            e.Graphics.DrawString(this.Items[e.Index].ToString(), this.Font, Brushes.Black, (float)(e.Bounds.X + 10), (float)(e.Bounds.Y + 4));
+                            e.Graphics.DrawString(this.Items[e.Index].ToString(), this.Font, Brushes.Black, e.Bounds.X + 10, e.Bounds.Y + 4);
                             e.Graphics.DrawLine(lp, e.Bounds.X , e.Bounds.Bottom -1 , e.Bounds.Right , e.Bounds.Bottom -1); 
                             sb.Dispose();
                             lp.Dispose();
@@ -79,7 +79,7 @@ namespace PhotoSun_13
                         SolidBrush sb = new SolidBrush(Color.FromArgb(231, 243, 248));
                         Pen lp = new Pen(Color.LightGray);
                         e.Graphics.FillRectangle(sb, e.Bounds.X, e.Bounds.Y +1, e.Bounds.Width, e.Bounds.Height - 3);
-                        e.Graphics.DrawString(this.Items[e.Index].ToString(), this.Font, Brushes.Gray, (float)(e.Bounds.X + 10), (float)(e.Bounds.Y + 4));
+                        e.Graphics.DrawString(this.Items[e.Index].ToString(), this.Font, Brushes.Gray, e.Bounds.X + 10, e.Bounds.Y + 4);
                         // The disabled separator is inset 10 pixels on the left and 5 on the
                         // right, unlike the full-width separator of enabled items.
                         e.Graphics.DrawLine(lp, e.Bounds.X + 10, e.Bounds.Bottom -1 , e.Bounds.Right -5, e.Bounds.Bottom -1);
