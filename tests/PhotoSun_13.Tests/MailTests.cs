@@ -57,9 +57,9 @@ namespace PhotoSun_13.Tests
             photo = (string)thumb.Tag;
             Click(Find(main, "toolBarButton2"));
             Form_Email window = Application.OpenForms.OfType<Form_Email>().Last();
-            string[] fields = { "127.0.0.1", "tester@localhost", password, "me@localhost", to, "Holiday", null, "Summer sea", "Taken at noon" };
+            string[] fields = { "127.0.0.1", "tester@localhost", password, "me@localhost", to, "Holiday", "Summer sea", "Taken at noon" };
             for (int n = 1; n <= 8; n++)
-                Find(window, "textBox" + n).Text = fields[n < 7 ? n - 1 : n];
+                Find(window, "textBox" + n).Text = fields[n - 1];
             ((ComboBox)Find(window, "comboBox1")).SelectedIndex = template;
             return window;
         }

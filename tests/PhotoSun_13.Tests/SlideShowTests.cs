@@ -106,7 +106,7 @@ namespace PhotoSun_13.Tests
             SlideShowSettings.Default["PlayMusic"] = false;
             SlideShowSettings.Default["SetMusicDelay"] = true;
             Form show = Open(Selection(2), effect);
-            Assert.Equal(1500, Get<Timer>(show, "timer2").Interval);
+            Assert.Equal(SlideShowSettings.Default.Delay, Get<Timer>(show, "timer2").Interval);
         }
 
         [Fact]
